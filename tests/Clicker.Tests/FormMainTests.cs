@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Clicker.Tests
+{
+    public class FormMainTests : InTempDirectory
+    {
+        private static readonly String[] SettingControls = { "numericUpDownStart", "numericUpDownSpeed", "numericUpDownACW",
+            "numericUpDownACH", "numericUpDownACSpeed", "numericUpDownACFor", "checkBoxTopMost", "checkBoxShowAfterProcess", "checkBoxPlaySound" };
+
+        private static String Shown(Form form)
+        {
+            return String.Join(",", SettingControls.Select(name => form.Controls.Find(name, true).Single())
+                .Select(c => c is CheckBox ? ((CheckBox)c).Checked.ToString() : ((NumericUpDown)c).Value.ToString()));
+        }
+
+        private static FormMain StartWithRecord()
+        {
+            WriteRecord("deneme");
+            FormMain form = new FormMain();
+            form.Show();
+            Find<ComboBox>(form, "comboBoxRecords").SelectedIndex = 0;
+            return form;
+        }
+
+        [Fact]
+        public void FirstStartWritesDefaultsAndListsRecords()
+        {
+            WriteRecord("deneme");
+            using (FormMain form = new FormMain())
+            {
+                Assert.True(File.Exists("Data/set.can"));
+                Assert.Equal("0,4,2,2,1,0,False,False,True", Shown(form));
+                Assert.Equal(new[] { "deneme" }, Find<ComboBox>(form, "comboBoxRecords").Items.Cast<String>());
+            }
+        }
+
+        [Fact]
+        public void SettingsChangedAreShownOnTheNextStart()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Decimal value = 5;
+                foreach (String name in SettingControls.Take(6))
+                    Find<NumericUpDown>(form, name).Value = value++;
+                foreach (String name in SettingControls.Skip(6))
+                    Find<CheckBox>(form, name).Checked ^= true;
+                form.Close();
+            }
+            using (FormMain form = new FormMain())
+                Assert.Equal("5,6,7,8,9,10,True,True,False", Shown(form));
+        }
+
+        [Fact]
+        public void ChoosingARecordLoadsIt()
+        {
+            using (FormMain form = StartWithRecord())
+            {
+                Assert.Equal("deneme", Find<TextBox>(form, "textBoxName").Text);
+                Assert.Equal("elle", Find<TextBox>(form, "textBoxDesc").Text);
+                Assert.Equal(3, Find<NumericUpDown>(form, "numericUpDownRepeat").Value);
+                Assert.Equal("3 konum, 2 kayma", Find<Label>(form, "labelStatus").Text);
+            }
+        }
+
+        [Fact]
+        public void EditShowsRowsInReplayOrderAndSavesAChangedRow()
+        {
+            using (FormMain form = StartWithRecord())
+            {
+                Find<TextBox>(form, "textBoxDesc").Text = "düzenlendi";
+                String rows = null;
+                OnDialog(dialog =>
+                {
+                    ListView list = Find<ListView>(dialog, "listViewEditLocs");
+                    rows = String.Join(" ", list.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text + item.SubItems[2].Text));
+                    list.Items[2].Selected = true;
+                    Find<NumericUpDown>(dialog, "numericUpDownX").Value = 250;
+                    Click(dialog, "buttonSave");
+                    Click(dialog, "buttonOk");
+                });
+                Click(form, "buttonEdit");
+                Assert.Equal("Kayma{X=5,Y=6} Konum{X=100,Y=110} Konum{X=200,Y=210} Kayma{X=-7,Y=8} Konum{X=300,Y=310}", rows);
+            }
+            Record saved = new Record("deneme");
+            saved.ReadRecordData();
+            Assert.Equal("düzenlendi", saved.Description);
+            Assert.Equal("{X=100,Y=110} {X=250,Y=210} {X=300,Y=310}", String.Join(" ", saved.Positions));
+            Assert.Equal("-1{X=5,Y=6} 1{X=-7,Y=8}", String.Join(" ", saved.Slides.Select(s => s.Queue + s.Length.ToString())));
+        }
+
+        [Fact]
+        public void DeleteAsksThenRemovesTheRecord()
+        {
+            using (FormMain form = StartWithRecord())
+            {
+                String question = null;
+                OnDialog(dialog => { question = dialog.Text; dialog.DialogResult = DialogResult.Yes; });
+                Click(form, "buttonDelete");
+                Assert.Equal("Onay!", question);
+                Assert.False(RecordData.Exists("deneme"));
+                Assert.Empty(Find<ComboBox>(form, "comboBoxRecords").Items);
+                Assert.Equal("", Find<TextBox>(form, "textBoxName").Text);
+            }
+        }
+
+        [Fact]
+        public void ButtonsWithNoRecordChosenOnlyShowAMessage()
+        {
+            WriteRecord("deneme");
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                List<String> shown = new List<String>();
+                foreach (String button in new[] { "buttonEdit", "buttonDelete" })
+                {
+                    OnDialog(dialog => { shown.Add(dialog.Text); dialog.DialogResult = DialogResult.OK; });
+                    Click(form, button);
+                }
+                Assert.Equal(new[] { "Seçim yapılmadı!", "Seçim yapılmadı!" }, shown);
+                Assert.True(RecordData.Exists("deneme"));
+            }
+        }
+    }
+}
