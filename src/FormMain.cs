@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Media;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Clicker
@@ -9,6 +11,7 @@ namespace Clicker
     {
         private Settings pSettings;
         private Record pRecord;
+        private Thread pWorker;
         #region Variables
         private System.Windows.Forms.GroupBox groupBoxRecorder;
         private System.Windows.Forms.Label labelRecords;
@@ -26,6 +29,7 @@ namespace Clicker
         private System.Windows.Forms.CheckBox checkBoxTopMost;
         private System.Windows.Forms.CheckBox checkBoxShowAfterProcess;
         private System.Windows.Forms.CheckBox checkBoxPlaySound;
+        private System.Windows.Forms.Button buttonRecord;
         private System.Windows.Forms.Button buttonEdit;
         private System.Windows.Forms.Button buttonDelete;
         private System.Windows.Forms.Label labelStatus;
@@ -89,6 +93,85 @@ namespace Clicker
                 return true;
             MessageBox.Show(this, "Önce listeden bir kayıt seçiniz", "Seçim yapılmadı!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return false;
+        }
+
+        private void Beep()
+        {
+            if (checkBoxPlaySound.Checked)
+                SystemSounds.Beep.Play();
+        }
+
+        private void StartWorker(ThreadStart job)
+        {
+            pWorker = new Thread(job);
+            pWorker.IsBackground = true;
+            pWorker.Start();
+        }
+
+        /// <summary>
+        /// Sleeps for ms in 10 ms steps and returns false as soon as Ctrl+Q is pressed.
+        /// </summary>
+        private Boolean Wait(Int32 ms)
+        {
+            for (Int32 waited = 0; waited < ms; waited += 10)
+            {
+                if (Sys.IsKeyPressed((Int32)Keys.ControlKey, (Int32)Keys.Q))
+                    return false;
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Adds a position for each left click and a slide for each pair of F9 presses, until Ctrl+Q.
+        /// Slides that follow the same position are joined, so each position has at most one.
+        /// </summary>
+        private void DoRecord()
+        {
+            Sliding slide = null;
+            while (Wait(10))
+            {
+                if (Sys.IsMouseLClicked())
+                {
+                    pRecord.Positions.Add(Cursor.Position);
+                    Beep();
+                }
+                if (!Sys.IsKeyPressed((Int32)Keys.F9))
+                    continue;
+                if (slide == null)
+                {
+                    slide = new Sliding();
+                    slide.StartPoint = Cursor.Position;
+                    continue;
+                }
+                slide.EndPoint = Cursor.Position;
+                slide.ComputeLength();
+                slide.Queue = pRecord.Positions.Count - 1;
+                Int32 last = pRecord.Slides.Count - 1;
+                if (last >= 0 && pRecord.Slides[last].Queue == slide.Queue)
+                    pRecord.Slides[last] = pRecord.Slides[last] + slide;
+                else
+                    pRecord.Slides.Add(slide);
+                slide = null;
+                Beep();
+            }
+            SaveRecord();
+            RefreshRecords();
+            comboBoxRecords.SelectedItem = pRecord.Name;
+        }
+
+        private void buttonRecord_Click(object sender, EventArgs e)
+        {
+            if (textBoxName.Text == "")
+            {
+                MessageBox.Show(this, "Kayıt için bir ad yazınız", "Ad yazılmadı!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            if (RecordData.Exists(textBoxName.Text) && DialogResult.No == MessageBox.Show(this, "Bu adda bir kayıt var. Üzerine yazılsın mı?", "Onay!", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+                return;
+            pRecord = new Record(textBoxName.Text);
+            labelStatus.Text = "Kaydediliyor... Kayma: F9, bitirmek için: Ctrl+Q";
+            StartWorker(DoRecord);
         }
 
         private void comboBoxRecords_SelectedIndexChanged(object sender, EventArgs e)
@@ -162,6 +245,7 @@ namespace Clicker
             this.checkBoxTopMost = new System.Windows.Forms.CheckBox();
             this.checkBoxShowAfterProcess = new System.Windows.Forms.CheckBox();
             this.checkBoxPlaySound = new System.Windows.Forms.CheckBox();
+            this.buttonRecord = new System.Windows.Forms.Button();
             this.buttonEdit = new System.Windows.Forms.Button();
             this.buttonDelete = new System.Windows.Forms.Button();
             this.labelStatus = new System.Windows.Forms.Label();
@@ -195,6 +279,7 @@ namespace Clicker
             this.groupBoxRecorder.Controls.Add(this.checkBoxTopMost);
             this.groupBoxRecorder.Controls.Add(this.checkBoxShowAfterProcess);
             this.groupBoxRecorder.Controls.Add(this.checkBoxPlaySound);
+            this.groupBoxRecorder.Controls.Add(this.buttonRecord);
             this.groupBoxRecorder.Controls.Add(this.buttonEdit);
             this.groupBoxRecorder.Controls.Add(this.buttonDelete);
             this.groupBoxRecorder.Location = new System.Drawing.Point(6, 6);
@@ -340,6 +425,15 @@ namespace Clicker
             this.checkBoxPlaySound.Name = "checkBoxPlaySound";
             this.checkBoxPlaySound.TabIndex = 9;
             this.checkBoxPlaySound.Text = "Sesli geri bildirim";
+            // 
+            // buttonRecord
+            // 
+            this.buttonRecord.Location = new System.Drawing.Point(8, 220);
+            this.buttonRecord.Name = "buttonRecord";
+            this.buttonRecord.Size = new System.Drawing.Size(63, 24);
+            this.buttonRecord.TabIndex = 10;
+            this.buttonRecord.Text = "Kayıt";
+            this.buttonRecord.Click += new System.EventHandler(this.buttonRecord_Click);
             // 
             // buttonEdit
             // 

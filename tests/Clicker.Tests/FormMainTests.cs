@@ -57,6 +57,28 @@ namespace Clicker.Tests
         }
 
         [Fact]
+        public void RecordSavesClicksAndOneJoinedSlideAfterEach()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Find<TextBox>(form, "textBoxName").Text = "kayit";
+                Click(form, "buttonRecord");
+                String f9 = " keydown F9 sleep 0.1 keyup F9 sleep 0.1 ";
+                String click = " mousedown 1 sleep 0.1 mouseup 1 sleep 0.1 ";
+                Xdotool("mousemove 600 500" + click + "mousemove 610 510" + f9 + "mousemove 650 530" + f9
+                    + "mousemove 700 600" + click + f9 + "mousemove 720 590" + f9 + f9 + "mousemove 700 650" + f9
+                    + "keydown ctrl+q sleep 0.1 keyup ctrl+q");
+                WaitForWorker(form);
+                Assert.Equal("kayit", Find<ComboBox>(form, "comboBoxRecords").SelectedItem);
+            }
+            Record saved = new Record("kayit");
+            saved.ReadRecordData();
+            Assert.Equal("{X=600,Y=500} {X=700,Y=600}", String.Join(" ", saved.Positions));
+            Assert.Equal("0{X=40,Y=20} 1{X=0,Y=50}", String.Join(" ", saved.Slides.Select(s => s.Queue + s.Length.ToString())));
+        }
+
+        [Fact]
         public void ChoosingARecordLoadsIt()
         {
             using (FormMain form = StartWithRecord())
@@ -110,20 +132,20 @@ namespace Clicker.Tests
         }
 
         [Fact]
-        public void ButtonsWithNoRecordChosenOnlyShowAMessage()
+        public void ButtonsWithoutANameOrAChosenRecordOnlyShowAMessage()
         {
             WriteRecord("deneme");
             using (FormMain form = new FormMain())
             {
                 form.Show();
                 List<String> shown = new List<String>();
-                foreach (String button in new[] { "buttonEdit", "buttonDelete" })
+                foreach (String button in new[] { "buttonRecord", "buttonEdit", "buttonDelete" })
                 {
                     OnDialog(dialog => { shown.Add(dialog.Text); dialog.DialogResult = DialogResult.OK; });
                     Click(form, button);
                 }
-                Assert.Equal(new[] { "Seçim yapılmadı!", "Seçim yapılmadı!" }, shown);
-                Assert.True(RecordData.Exists("deneme"));
+                Assert.Equal(new[] { "Ad yazılmadı!", "Seçim yapılmadı!", "Seçim yapılmadı!" }, shown);
+                Assert.Equal(new[] { "deneme.CAN" }, Directory.GetFiles("Data/Records").Select(Path.GetFileName));
             }
         }
     }
