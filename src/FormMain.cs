@@ -30,6 +30,7 @@ namespace Clicker
         private System.Windows.Forms.CheckBox checkBoxShowAfterProcess;
         private System.Windows.Forms.CheckBox checkBoxPlaySound;
         private System.Windows.Forms.Button buttonRecord;
+        private System.Windows.Forms.Button buttonPlay;
         private System.Windows.Forms.Button buttonEdit;
         private System.Windows.Forms.Button buttonDelete;
         private System.Windows.Forms.Label labelStatus;
@@ -109,17 +110,66 @@ namespace Clicker
         }
 
         /// <summary>
-        /// Sleeps for ms in 10 ms steps and returns false as soon as Ctrl+Q is pressed.
+        /// Checks for Ctrl+Q every 10 ms until ms have passed; false as soon as it is pressed.
         /// </summary>
         private Boolean Wait(Int32 ms)
         {
-            for (Int32 waited = 0; waited < ms; waited += 10)
+            for (Int32 waited = 0; ; waited += 10)
             {
                 if (Sys.IsKeyPressed((Int32)Keys.ControlKey, (Int32)Keys.Q))
                     return false;
+                if (waited >= ms)
+                    return true;
                 Thread.Sleep(10);
             }
-            return true;
+        }
+
+        /// <summary>
+        /// Runs process on a worker with the window minimised, after the Start seconds; then beeps and
+        /// shows the window again when asked to.
+        /// </summary>
+        private void StartProcess(ThreadStart process)
+        {
+            StartWorker(delegate
+            {
+                WindowState = FormWindowState.Minimized;
+                if (Wait((Int32)numericUpDownStart.Value * 1000))
+                    process();
+                Beep();
+                if (checkBoxShowAfterProcess.Checked)
+                    WindowState = FormWindowState.Normal;
+            });
+        }
+
+        private void PlaySlide(Int32 queue)
+        {
+            Sliding slide = pRecord.Slides.Find(s => s.Queue == queue);
+            if (slide != null)
+                Sys.DoSlide(slide.Length, Cursor.Position);
+        }
+
+        /// <summary>
+        /// Plays Repeat rounds, or with Repeat 0 until Ctrl+Q: the slide before the first position,
+        /// then each position clicked with the slide that follows it.
+        /// </summary>
+        private void DoPlay()
+        {
+            Int32 pause = 1000 / (Int32)numericUpDownSpeed.Value;
+            pRecord.Repeated = 0;
+            while ((pRecord.Repeat == 0 || pRecord.Repeated < pRecord.Repeat) && Wait(0))
+            {
+                PlaySlide(-1);
+                for (Int32 i = 0; i < pRecord.Positions.Count; i++)
+                {
+                    Sys.MoveCursorTo(pRecord.Positions[i]);
+                    Sys.ClickTo(pRecord.Positions[i]);
+                    if (!Wait(pause))
+                        return;
+                    PlaySlide(i);
+                }
+                pRecord.Repeated++;
+                labelStatus.Text = String.Format("Tekrar: {0}", pRecord.Repeated);
+            }
         }
 
         /// <summary>
@@ -172,6 +222,12 @@ namespace Clicker
             pRecord = new Record(textBoxName.Text);
             labelStatus.Text = "Kaydediliyor... Kayma: F9, bitirmek için: Ctrl+Q";
             StartWorker(DoRecord);
+        }
+
+        private void buttonPlay_Click(object sender, EventArgs e)
+        {
+            if (IsRecordChosen())
+                StartProcess(DoPlay);
         }
 
         private void comboBoxRecords_SelectedIndexChanged(object sender, EventArgs e)
@@ -246,6 +302,7 @@ namespace Clicker
             this.checkBoxShowAfterProcess = new System.Windows.Forms.CheckBox();
             this.checkBoxPlaySound = new System.Windows.Forms.CheckBox();
             this.buttonRecord = new System.Windows.Forms.Button();
+            this.buttonPlay = new System.Windows.Forms.Button();
             this.buttonEdit = new System.Windows.Forms.Button();
             this.buttonDelete = new System.Windows.Forms.Button();
             this.labelStatus = new System.Windows.Forms.Label();
@@ -280,6 +337,7 @@ namespace Clicker
             this.groupBoxRecorder.Controls.Add(this.checkBoxShowAfterProcess);
             this.groupBoxRecorder.Controls.Add(this.checkBoxPlaySound);
             this.groupBoxRecorder.Controls.Add(this.buttonRecord);
+            this.groupBoxRecorder.Controls.Add(this.buttonPlay);
             this.groupBoxRecorder.Controls.Add(this.buttonEdit);
             this.groupBoxRecorder.Controls.Add(this.buttonDelete);
             this.groupBoxRecorder.Location = new System.Drawing.Point(6, 6);
@@ -434,6 +492,15 @@ namespace Clicker
             this.buttonRecord.TabIndex = 10;
             this.buttonRecord.Text = "Kayıt";
             this.buttonRecord.Click += new System.EventHandler(this.buttonRecord_Click);
+            // 
+            // buttonPlay
+            // 
+            this.buttonPlay.Location = new System.Drawing.Point(79, 220);
+            this.buttonPlay.Name = "buttonPlay";
+            this.buttonPlay.Size = new System.Drawing.Size(63, 24);
+            this.buttonPlay.TabIndex = 11;
+            this.buttonPlay.Text = "Oynat";
+            this.buttonPlay.Click += new System.EventHandler(this.buttonPlay_Click);
             // 
             // buttonEdit
             // 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -78,6 +79,45 @@ namespace Clicker.Tests
             Assert.Equal("0{X=40,Y=20} 1{X=0,Y=50}", String.Join(" ", saved.Slides.Select(s => s.Queue + s.Length.ToString())));
         }
 
+        /// <summary>
+        /// Opens a window of the test at bounds, runs the main window's process started by button,
+        /// and returns where the clicks landed on that window.
+        /// </summary>
+        private static List<Point> ClicksDuring(FormMain form, String button, Rectangle bounds)
+        {
+            List<Point> clicks = new List<Point>();
+            using (Form target = new Form())
+            {
+                target.StartPosition = FormStartPosition.Manual;
+                target.Bounds = bounds;
+                target.MouseDown += (sender, e) => clicks.Add(target.PointToScreen(e.Location));
+                target.Show();
+                Click(form, button);
+                WaitForWorker(form);
+            }
+            return clicks;
+        }
+
+        [Fact]
+        public void PlayClicksEachPositionEveryRound()
+        {
+            Directory.CreateDirectory("Data/Records");
+            Record record = new Record("oyun");
+            record.Repeat = 2;
+            record.Positions.AddRange(new[] { new Point(950, 150), new Point(1100, 300) });
+            record.Slides.Add(new Sliding(0, new Point(20, 20)));
+            record.WriteRecordData();
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Find<ComboBox>(form, "comboBoxRecords").SelectedIndex = 0;
+                Find<NumericUpDown>(form, "numericUpDownSpeed").Value = 10;
+                List<Point> clicks = ClicksDuring(form, "buttonPlay", new Rectangle(900, 100, 300, 300));
+                Assert.Equal(new[] { record.Positions[0], record.Positions[1], record.Positions[0], record.Positions[1] }, clicks);
+                Assert.Equal("Tekrar: 2", Find<Label>(form, "labelStatus").Text);
+            }
+        }
+
         [Fact]
         public void ChoosingARecordLoadsIt()
         {
@@ -139,12 +179,12 @@ namespace Clicker.Tests
             {
                 form.Show();
                 List<String> shown = new List<String>();
-                foreach (String button in new[] { "buttonRecord", "buttonEdit", "buttonDelete" })
+                foreach (String button in new[] { "buttonRecord", "buttonPlay", "buttonEdit", "buttonDelete" })
                 {
                     OnDialog(dialog => { shown.Add(dialog.Text); dialog.DialogResult = DialogResult.OK; });
                     Click(form, button);
                 }
-                Assert.Equal(new[] { "Ad yazılmadı!", "Seçim yapılmadı!", "Seçim yapılmadı!" }, shown);
+                Assert.Equal(new[] { "Ad yazılmadı!", "Seçim yapılmadı!", "Seçim yapılmadı!", "Seçim yapılmadı!" }, shown);
                 Assert.Equal(new[] { "deneme.CAN" }, Directory.GetFiles("Data/Records").Select(Path.GetFileName));
             }
         }
