@@ -43,6 +43,7 @@ namespace Clicker
         private System.Windows.Forms.NumericUpDown numericUpDownACSpeed;
         private System.Windows.Forms.Label labelACFor;
         private System.Windows.Forms.NumericUpDown numericUpDownACFor;
+        private System.Windows.Forms.Button buttonACStart;
         #endregion
 
         /// <summary>
@@ -224,6 +225,30 @@ namespace Clicker
             StartWorker(DoRecord);
         }
 
+        /// <summary>
+        /// Clicks random points of the ACW x ACH area whose top left is where the cursor was at the
+        /// start, ACFor times or with ACFor 0 until Ctrl+Q.
+        /// </summary>
+        private void DoAutoClick()
+        {
+            Point corner = Cursor.Position;
+            Random random = new Random();
+            Int32 pause = 1000 / (Int32)numericUpDownACSpeed.Value;
+            for (Int32 i = 0; numericUpDownACFor.Value == 0 || i < numericUpDownACFor.Value; i++)
+            {
+                Point point = new Point(corner.X + random.Next((Int32)numericUpDownACW.Value), corner.Y + random.Next((Int32)numericUpDownACH.Value));
+                Sys.MoveCursorTo(point);
+                Sys.ClickTo(point);
+                if (!Wait(pause))
+                    return;
+            }
+        }
+
+        private void buttonACStart_Click(object sender, EventArgs e)
+        {
+            StartProcess(DoAutoClick);
+        }
+
         private void buttonPlay_Click(object sender, EventArgs e)
         {
             if (IsRecordChosen())
@@ -315,6 +340,7 @@ namespace Clicker
             this.numericUpDownACSpeed = new System.Windows.Forms.NumericUpDown();
             this.labelACFor = new System.Windows.Forms.Label();
             this.numericUpDownACFor = new System.Windows.Forms.NumericUpDown();
+            this.buttonACStart = new System.Windows.Forms.Button();
             this.groupBoxRecorder.SuspendLayout();
             this.groupBoxAutoClick.SuspendLayout();
             this.SuspendLayout();
@@ -538,6 +564,7 @@ namespace Clicker
             this.groupBoxAutoClick.Controls.Add(this.numericUpDownACSpeed);
             this.groupBoxAutoClick.Controls.Add(this.labelACFor);
             this.groupBoxAutoClick.Controls.Add(this.numericUpDownACFor);
+            this.groupBoxAutoClick.Controls.Add(this.buttonACStart);
             this.groupBoxAutoClick.Location = new System.Drawing.Point(6, 284);
             this.groupBoxAutoClick.Name = "groupBoxAutoClick";
             this.groupBoxAutoClick.Size = new System.Drawing.Size(290, 104);
@@ -630,6 +657,15 @@ namespace Clicker
             this.numericUpDownACFor.Name = "numericUpDownACFor";
             this.numericUpDownACFor.Size = new System.Drawing.Size(55, 20);
             this.numericUpDownACFor.TabIndex = 18;
+            // 
+            // buttonACStart
+            // 
+            this.buttonACStart.Location = new System.Drawing.Point(217, 72);
+            this.buttonACStart.Name = "buttonACStart";
+            this.buttonACStart.Size = new System.Drawing.Size(63, 24);
+            this.buttonACStart.TabIndex = 19;
+            this.buttonACStart.Text = "Başlat";
+            this.buttonACStart.Click += new System.EventHandler(this.buttonACStart_Click);
             // 
             // FormMain
             // 

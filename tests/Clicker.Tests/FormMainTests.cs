@@ -119,6 +119,23 @@ namespace Clicker.Tests
         }
 
         [Fact]
+        public void AutoClickerClicksInsideTheAreaAtTheCursor()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Find<NumericUpDown>(form, "numericUpDownACW").Value = 5;
+                Find<NumericUpDown>(form, "numericUpDownACH").Value = 5;
+                Find<NumericUpDown>(form, "numericUpDownACSpeed").Value = 10;
+                Find<NumericUpDown>(form, "numericUpDownACFor").Value = 3;
+                Sys.MoveCursorTo(1000, 200);
+                List<Point> clicks = ClicksDuring(form, "buttonACStart", new Rectangle(900, 100, 300, 300));
+                Assert.Equal(3, clicks.Count);
+                Assert.All(clicks, click => Assert.True(new Rectangle(1000, 200, 5, 5).Contains(click), click.ToString()));
+            }
+        }
+
+        [Fact]
         public void ChoosingARecordLoadsIt()
         {
             using (FormMain form = StartWithRecord())
