@@ -281,7 +281,6 @@ namespace Clicker
                 return;
             RecordData.Delete(comboBoxRecords.Text);
             RefreshRecords();
-            pRecord = null;
             textBoxName.Text = "";
             textBoxDesc.Text = "";
             numericUpDownRepeat.Value = 0;
