@@ -76,7 +76,7 @@ namespace Clicker.Tests
             Record saved = new Record("kayit");
             saved.ReadRecordData();
             Assert.Equal("{X=600,Y=500} {X=700,Y=600}", String.Join(" ", saved.Positions));
-            Assert.Equal("0{X=40,Y=20} 1{X=0,Y=50}", String.Join(" ", saved.Slides.Select(s => s.Queue + s.Length.ToString())));
+            Assert.Equal("0{X=40,Y=20} 1{X=0,Y=50}", Describe(saved.Slides));
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace Clicker.Tests
             saved.ReadRecordData();
             Assert.Equal("düzenlendi", saved.Description);
             Assert.Equal("{X=100,Y=110} {X=250,Y=210} {X=300,Y=310}", String.Join(" ", saved.Positions));
-            Assert.Equal("-1{X=5,Y=6} 1{X=-7,Y=8}", String.Join(" ", saved.Slides.Select(s => s.Queue + s.Length.ToString())));
+            Assert.Equal("-1{X=5,Y=6} 1{X=-7,Y=8}", Describe(saved.Slides));
         }
 
         [Fact]
