@@ -86,7 +86,6 @@ namespace Clicker
             pRecord.Description = textBoxDesc.Text;
             pRecord.Repeat = (Int32)numericUpDownRepeat.Value;
             pRecord.WriteRecordData();
-            ShowRecord();
         }
 
         private Boolean IsRecordChosen()
@@ -269,8 +268,10 @@ namespace Clicker
             if (!IsRecordChosen())
                 return;
             FormEditLocs formEditLocs = new FormEditLocs(pRecord.Positions, pRecord.Slides);
-            if (formEditLocs.ShowDialog(this) == DialogResult.OK)
-                SaveRecord();
+            if (formEditLocs.ShowDialog(this) != DialogResult.OK)
+                return;
+            SaveRecord();
+            ShowRecord();
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)
