@@ -154,22 +154,26 @@ namespace Clicker.Tests
             {
                 Find<TextBox>(form, "textBoxDesc").Text = "düzenlendi";
                 String rows = null;
+                Decimal wideX = 0;
                 OnDialog(dialog =>
                 {
                     ListView list = Find<ListView>(dialog, "listViewEditLocs");
                     rows = String.Join(" ", list.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text + item.SubItems[2].Text));
+                    list.Items[4].Selected = true;
+                    wideX = Find<NumericUpDown>(dialog, "numericUpDownX").Value;
                     list.Items[2].Selected = true;
                     Find<NumericUpDown>(dialog, "numericUpDownX").Value = 250;
                     Click(dialog, "buttonSave");
                     Click(dialog, "buttonOk");
                 });
                 Click(form, "buttonEdit");
-                Assert.Equal("Kayma{X=5,Y=6} Konum{X=100,Y=110} Konum{X=200,Y=210} Kayma{X=-7,Y=8} Konum{X=300,Y=310}", rows);
+                Assert.Equal("Kayma{X=5,Y=6} Konum{X=100,Y=110} Konum{X=200,Y=210} Kayma{X=-7,Y=8} Konum{X=2300,Y=310}", rows);
+                Assert.Equal(2300, wideX);
             }
             Record saved = new Record("deneme");
             saved.ReadRecordData();
             Assert.Equal("düzenlendi", saved.Description);
-            Assert.Equal("{X=100,Y=110} {X=250,Y=210} {X=300,Y=310}", String.Join(" ", saved.Positions));
+            Assert.Equal("{X=100,Y=110} {X=250,Y=210} {X=2300,Y=310}", String.Join(" ", saved.Positions));
             Assert.Equal("-1{X=5,Y=6} 1{X=-7,Y=8}", Describe(saved.Slides));
         }
 
